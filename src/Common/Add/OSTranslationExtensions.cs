@@ -47,9 +47,10 @@ namespace Valnonex.UEMConsole.Common.Add
                 return null;
             }
 
+            string name = value.Trim();
             foreach (FieldInfo field in typeof(UEMDeviceOSPlatformDomain).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
-                if (string.Equals(field.Name, value.Trim(), StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(field.Name, name, StringComparison.OrdinalIgnoreCase))
                 {
                     return field.GetCustomAttribute<DescriptionAttribute>().Description;
                 }
